@@ -659,7 +659,7 @@ namespace Erp.UI.Rpt.MethodsMaster
             // Same guard as ColumnChanged, so values copied in from lookups are not validated
             // again.
             if (TransChangeData) return;
-            if (partListView.dataView[partListView.Row][ea.Column.ColumnName] == ea.ProposedValue) return;
+            if (ea.Row[ea.Column.ColumnName] == ea.ProposedValue) return;
             string table = ea.Column.Table.TableName;
             switch(table)
             { 
