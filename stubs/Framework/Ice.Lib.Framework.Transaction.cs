@@ -33,12 +33,10 @@ namespace Ice.Lib.Framework
 
     public class EpiNotifyArgs : EventArgs
     {
-        public EpiNotifyArgs(object sender, int row, int column) { Sender = sender; Row = row; Column = column; }
-        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType) : this(sender, row, 0) { NotifyType = notifyType; }
-        public object Sender { get; }
+        public EpiNotifyArgs(object sender, int row, int column) { Row = row; }
+        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType) { Row = row; }
+        /// <summary>The row to make current.</summary>
         public int Row { get; }
-        public int Column { get; }
-        public EpiTransaction.NotifyType NotifyType { get; }
     }
 
     public delegate void EpiViewNotification(EpiDataView view, EpiNotifyArgs args);

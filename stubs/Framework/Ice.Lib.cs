@@ -87,7 +87,7 @@ namespace Ice.Lib.ExtendedProps
 
 namespace Ice.Lib.Searches
 {
-    public enum DataSetMode { RowsDataSet, NewRowSet }
+    public enum DataSetMode { NewRowSet }
 
     public class SearchOptions
     {

@@ -49,8 +49,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; }
-        public string Key { get; }
+        public UltraGridBand(string key, int parentIndex) { }
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
         public bool ColHeadersVisible { get; set; } = true;
         public UltraGridOverride Override { get; } = new UltraGridOverride();
@@ -79,11 +78,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string CheckStateMember { get; set; }
     }
 
-    public class InitializeLayoutEventArgs : EventArgs
-    {
-        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
-        public UltraGridLayout Layout { get; }
-    }
+    public class InitializeLayoutEventArgs : EventArgs { }
     public class BeforeRowInsertEventArgs : CancelEventArgs { }
     public class BeforeRowsDeletedEventArgs : CancelEventArgs { }
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
@@ -131,7 +126,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 column.DisplayIndex = position++;
             }
-            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
         }
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)

@@ -79,9 +79,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbar
     {
-        public UltraToolbar(string key) { Key = key; }
-        public string Key { get; }
-        public string Text { get; set; }
+        public UltraToolbar(string key) { }
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public System.Drawing.Size FloatingSize { get; set; }
@@ -152,7 +150,6 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 bool menuBar = toolbar.NonInheritedTools.All(t => t is PopupMenuTool);
                 ToolStrip strip = menuBar ? new MenuStrip() : new ToolStrip();
-                strip.Text = toolbar.Text;
                 strip.Items.AddRange(Items(toolbar.NonInheritedTools, menuBar));
                 if (strip.Items.Count > 0)
                 {

@@ -49,7 +49,8 @@ namespace MethodsMaster.Host
         {
             MethodsMasterDataSet received = Copy(ds);
             server.Runs.Add(received);
-            server.Tell("report run: " + Describe(received));
+            DataRow row = received.MethodsMasterParam.Rows[0];
+            server.Tell("report run: " + (row["AutoAction"] + " " + row["PrintOption"]).Trim() + ": " + Describe(received));
         }
 
         public void SubmitToAgent(MethodsMasterDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string programID)

@@ -132,7 +132,7 @@ namespace MethodsMaster.Tests
                 screen.Pick("ProdCode", "ASM");
                 screen.ClickButton("btnProdGroupList");
                 screen.Press("grdProdGroup", Keys.Delete);
-                Assert.Equal(0, screen.Groups.Count);
+                Assert.Empty(screen.Groups);
                 Assert.Equal("All Selected", screen.Find<EpiTextBox>("txtProdGroup").Text);
             });
         }

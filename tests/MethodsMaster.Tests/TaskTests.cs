@@ -27,7 +27,7 @@ namespace MethodsMaster.Tests
                 screen.Click("DefSaveTool");
                 screen.Click("ClearTool");
                 Assert.Equal("", screen.PartRows);
-                Assert.Equal(0, screen.Groups.Count);
+                Assert.Empty(screen.Groups);
                 Assert.Equal("", screen.Find<EpiTextBox>("txtArchivePeriod").Text);
 
                 screen.Click("DefGetTool");
@@ -62,7 +62,7 @@ namespace MethodsMaster.Tests
                     {
                         Assert.Equal("bikes", screen.Parameters["TaskNote"]);
                         Assert.Equal("BIKE-100/A/ BIKE-100/B/ BIKE-100/B/BRAZE", screen.PartRows);
-                        Assert.Equal(1, screen.Groups.Count);
+                        Assert.Single(screen.Groups);
                         Assert.True(screen.Find<EpiUltraCombo>("cboSchedule").Enabled);
                         Assert.Empty(screen.Messages);
                     }
