@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using Ice.Lib.Framework;
 using Xunit;
@@ -52,6 +53,23 @@ namespace MethodsMaster.Tests
                 Assert.Equal(new[] { "Print Client", "Preview ", "Generate " }, screen.Server.Runs.Skip(1).Select(r => r.MethodsMasterParam.Rows[0]["AutoAction"] + " " + r.MethodsMasterParam.Rows[0]["PrintOption"]));
                 Assert.Empty(screen.Messages);
             });
+        }
+
+        [Fact]
+        public void WhereTheCompanyPrintsOnTheClientPrintGoesThereWithoutAChoice()
+        {
+            string dataFile = Screen.NewDataFile();
+            File.WriteAllText(dataFile, File.ReadAllText(dataFile).Replace("SsrsPrintOpt=\"Both\"", "SsrsPrintOpt=\"Client\""));
+            Screen.Run(() =>
+            {
+                using (Screen screen = new Screen(null, dataFile))
+                {
+                    screen.Click("PrintTool");
+                    Assert.Equal("Client", screen.Server.Runs.Single().MethodsMasterParam.Rows[0]["PrintOption"]);
+                    Assert.Throws<InvalidOperationException>(() => screen.Click("PrintClientTool"));
+                }
+            });
+            File.Delete(dataFile);
         }
 
         [Fact]

@@ -74,6 +74,11 @@ namespace MethodsMaster.Tests
                         Assert.False(screen.Find<EpiUltraCombo>("cboSchedule").Enabled);
                         Assert.Empty(screen.Messages);
                     }
+                    using (Screen screen = new Screen(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 2, agentTaskNum = 9 }, dataFile))
+                    {
+                        Assert.Equal(new[] { "Agent task 9 of SystemTaskAgent not found." }, screen.Messages);
+                        Assert.Equal("", screen.Parameters["TaskNote"]);
+                    }
                 });
             }
             finally
