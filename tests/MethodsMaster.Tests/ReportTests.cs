@@ -14,6 +14,7 @@ namespace MethodsMaster.Tests
         {
             Screen.Test(screen =>
             {
+                screen.Find<EpiTokenDate>("tdtEffectiveDate").Controls.OfType<System.Windows.Forms.DateTimePicker>().Single().Value = new DateTime(2027, 1, 15);
                 screen.Tab("Product Group");
                 screen.Pick("ProdCode", "ASM", "PUR");
                 screen.ClickButton("btnProdGroupList");
@@ -43,6 +44,7 @@ namespace MethodsMaster.Tests
                 Assert.Equal(true, run["PrintComments"]);
                 Assert.Equal(2, run["ReportStyleNum"]);
                 Assert.Equal(7, run["ArchiveCode"]);
+                Assert.Equal(new DateTime(2027, 1, 15), run["EffectivityDate"]);
                 Assert.Equal("Tomorrow", run["EffectivityDateToken"]);
                 Assert.Equal("month end", run["TaskNote"]);
                 Assert.Equal("Print submitted", screen.Status);
