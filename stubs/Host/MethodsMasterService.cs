@@ -56,7 +56,7 @@ namespace MethodsMaster.Host
         public void SubmitToAgent(MethodsMasterDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string programID)
         {
             DataTable tasks = server.Data.Tables["AgentTask"];
-            DataRow task = tasks.Rows.Cast<DataRow>().FirstOrDefault(r => agentTaskNum > 0 && Equals(r["AgentID"], agentID) && Equals(r["TaskNum"], agentTaskNum.ToString()));
+            DataRow task = agentTaskNum > 0 ? AgentTask(agentID, agentTaskNum) : null;
             if (task == null)
             {
                 task = tasks.Rows.Add(agentID, null, NextNumber(tasks.Select().Where(r => Equals(r["AgentID"], agentID))));
@@ -75,7 +75,7 @@ namespace MethodsMaster.Host
 
         public MethodsMasterDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            DataRow task = server.Data.Tables["AgentTask"].Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AgentID"], agentID) && Equals(r["TaskNum"], agentTaskNum.ToString()));
+            DataRow task = AgentTask(agentID, agentTaskNum);
             if (task == null)
             {
                 throw new BusinessObjectException("Agent task " + agentTaskNum + " of " + agentID + " not found.");
@@ -143,6 +143,11 @@ namespace MethodsMaster.Host
         private DataRow UserDefaults(string paramSetID)
         {
             return server.Data.Tables["Defaults"].Select().FirstOrDefault(r => Equals(r["UserID"], session.UserID) && Equals(r["Report"], Report) && Equals(r["ParamSetID"], paramSetID));
+        }
+
+        private DataRow AgentTask(string agentID, int taskNum)
+        {
+            return server.Data.Tables["AgentTask"].Select().FirstOrDefault(r => Equals(r["AgentID"], agentID) && Equals(r["TaskNum"], taskNum.ToString()));
         }
 
         private MethodsMasterDataSet WithStyles(MethodsMasterDataSet ds)
