@@ -262,7 +262,7 @@ namespace Ice.Lib.Framework
     public class EpiUltraCombo : UltraCombo, IEpiBound, IValueList
     {
         private BoundField field;
-        private int quiet;
+        private int choosing;
 
         public string EpiGuid { get; set; }
         public string EpiBinding { get; set; }
@@ -273,18 +273,28 @@ namespace Ice.Lib.Framework
         /// <summary>"Name=?[Column]": the filter Name takes Column of the bound view's current row.</summary>
         public string[] EpiFiltersParams { get; set; } = new string[0];
 
-        // Setting the list moves the selection; that is no choice of the user's, so nothing is written.
-        public new object DataSource { get => base.DataSource; set { quiet++; base.DataSource = value; quiet--; } }
-        public new string DisplayMember { get => base.DisplayMember; set { quiet++; base.DisplayMember = value; quiet--; } }
-        public new string ValueMember { get => base.ValueMember; set { quiet++; base.ValueMember = value; quiet--; } }
-
         /// <summary>The columns the list shows: this list shows the first.</summary>
         public void SetColumnFilter(string[] columns) { DisplayMember = columns[0]; }
+
+        // Only the user's choice is written: a pick from the list, or a key or the wheel that moves the selection.
+        // Setting, emptying or refilling the list, or showing the row, moves it too and writes nothing.
+        protected override void OnSelectionChangeCommitted(EventArgs e) { base.OnSelectionChangeCommitted(e); Write(); }
+        protected override void OnKeyDown(KeyEventArgs e) { choosing++; base.OnKeyDown(e); choosing--; }
+        protected override void OnKeyPress(KeyPressEventArgs e) { choosing++; base.OnKeyPress(e); choosing--; }
+        protected override void OnMouseWheel(MouseEventArgs e) { choosing++; base.OnMouseWheel(e); choosing--; }
 
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(e);
-            if (quiet == 0 && field != null && SelectedIndex >= 0)
+            if (choosing > 0)
+            {
+                Write();
+            }
+        }
+
+        private void Write()
+        {
+            if (field != null && SelectedIndex >= 0)
             {
                 field.Write(SelectedValue);
             }
@@ -295,9 +305,7 @@ namespace Ice.Lib.Framework
         void IEpiBound.ShowRow()
         {
             string value = Convert.ToString(field.Value);
-            quiet++;
             SelectedIndex = Enumerable.Range(0, Items.Count).Where(i => Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == value).DefaultIfEmpty(-1).First();
-            quiet--;
         }
 
         string[] IValueList.GetValues()

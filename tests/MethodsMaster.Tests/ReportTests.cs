@@ -25,9 +25,9 @@ namespace MethodsMaster.Tests
                 screen.Tab("Selection");
                 screen.Find<EpiRadioButton>("radIndentedLevel").PerformClick();
                 screen.Find<EpiCheckBox>("chkPrintComments").Checked = true;
-                screen.Find<EpiUltraCombo>("cboStyle").SelectedIndex = 1;
-                screen.Find<EpiUltraCombo>("cboArchive").SelectedIndex = 2;
-                screen.Find<EpiTokenDate>("tdtEffectiveDate").CboTokenDate.SelectedIndex = 1;
+                screen.Choose(screen.Find<EpiUltraCombo>("cboStyle"), 1);
+                screen.Choose(screen.Find<EpiUltraCombo>("cboArchive"), 2);
+                screen.Choose(screen.Find<EpiTokenDate>("tdtEffectiveDate").CboTokenDate, 1);
                 screen.Find<EpiTextBox>("txtArchivePeriod").Text = "month end";
                 screen.Click("PrintTool");
 
@@ -79,7 +79,7 @@ namespace MethodsMaster.Tests
         {
             Screen.Test(screen =>
             {
-                screen.Find<EpiUltraCombo>("cboSchedule").SelectedIndex = 1;
+                screen.Choose(screen.Find<EpiUltraCombo>("cboSchedule"), 1);
                 screen.Find<EpiCheckBox>("chkRecurring").Checked = true;
                 screen.Click("GenerateTool");
                 Assert.Empty(screen.Server.Runs);
@@ -96,10 +96,10 @@ namespace MethodsMaster.Tests
             {
                 EpiCheckBox recurring = screen.Find<EpiCheckBox>("chkRecurring");
                 Assert.False(recurring.Enabled);
-                screen.Find<EpiUltraCombo>("cboSchedule").SelectedIndex = 2;
+                screen.Choose(screen.Find<EpiUltraCombo>("cboSchedule"), 2);
                 Assert.True(recurring.Enabled);
                 recurring.Checked = true;
-                screen.Find<EpiUltraCombo>("cboSchedule").SelectedIndex = 0;
+                screen.Choose(screen.Find<EpiUltraCombo>("cboSchedule"), 0);
                 Assert.Equal(false, screen.Parameters["RecurringTask"]);
                 Assert.False(recurring.Checked);
                 Assert.False(recurring.Enabled);

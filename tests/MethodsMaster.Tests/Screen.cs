@@ -137,6 +137,14 @@ namespace MethodsMaster.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Picks an item of a combo's list with the mouse, as a user does.</summary>
+        public void Choose(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         /// <summary>Presses a key in a control that has the focus.</summary>
         public void Press(string controlName, Keys key)
         {

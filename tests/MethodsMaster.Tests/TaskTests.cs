@@ -55,7 +55,8 @@ namespace MethodsMaster.Tests
                         ChooseBike(screen);
                         screen.Click("ProcessTool");
                         Assert.Equal("Saved as task 1 of process MANAGER", screen.Status);
-                        screen.Find<EpiUltraCombo>("cboSchedule").SelectedIndex = 2;
+                        screen.Choose(screen.Find<EpiUltraCombo>("cboStyle"), 1);
+                        screen.Choose(screen.Find<EpiUltraCombo>("cboSchedule"), 2);
                         screen.Click("PrintTool");
                     }
                     using (Screen screen = new Screen(new ProcessArgs { processCompany = "C001", processSystemCode = "Erp", processID = "MANAGER", taskNum = 1 }, dataFile))
@@ -72,6 +73,9 @@ namespace MethodsMaster.Tests
                         Assert.Equal("BIKE-100/A/ BIKE-100/B/ BIKE-100/B/BRAZE", screen.PartRows);
                         Assert.Equal("Weekly, Monday", screen.Find<EpiUltraCombo>("cboSchedule").Text);
                         Assert.False(screen.Find<EpiUltraCombo>("cboSchedule").Enabled);
+                        Assert.Equal("Standard - Costed", screen.Find<EpiUltraCombo>("cboStyle").Text);
+                        screen.Click("PrintPreviewTool");
+                        Assert.Contains("<ReportStyleNum>2</ReportStyleNum>", screen.Server.Data.Tables["AgentTask"].Rows[0]["Params"].ToString());
                         Assert.Empty(screen.Messages);
                     }
                     using (Screen screen = new Screen(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 2, agentTaskNum = 9 }, dataFile))
