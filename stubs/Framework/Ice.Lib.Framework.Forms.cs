@@ -402,12 +402,35 @@ namespace Ice.Lib.Framework
             DataSource = field.View.dataView;
         }
 
-        /// <summary>Moves to the view's current row.</summary>
+        /// <summary>Moves to the view's current row once the grid has a window (Mono scrolls a grid with none as if it had no room).</summary>
         void IEpiBound.ShowRow()
         {
-            if (field.View.HasRow && !IsCurrentCellInEditMode && CurrentCell?.RowIndex != field.View.Row)
+            if (IsHandleCreated && field.View.HasRow && !IsCurrentCellInEditMode && CurrentCell?.RowIndex != field.View.Row)
             {
                 CurrentCell = Rows[field.View.Row].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
+        }
+
+        /// <summary>The grid binds anew when it gets its window: that is no row the user chose.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (field == null)
+            {
+                base.OnHandleCreated(e);
+                return;
+            }
+            field.Showing = true;
+            base.OnHandleCreated(e);
+            field.Showing = false;
+        }
+
+        /// <summary>Laid out, the grid shows the view's current row.</summary>
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (field != null && IsHandleCreated)
+            {
+                field.Trans.RefreshControls(field.View);
             }
         }
 

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Ice.UI.FormFunctions;
 using Xunit;
@@ -74,6 +75,8 @@ namespace MethodsMaster.Tests
                         Assert.Equal("Weekly, Monday", screen.Find<EpiUltraCombo>("cboSchedule").Text);
                         Assert.False(screen.Find<EpiUltraCombo>("cboSchedule").Enabled);
                         Assert.Equal("Standard - Costed", screen.Find<EpiUltraCombo>("cboStyle").Text);
+                        screen.Tab("Part");
+                        Assert.Equal(3, screen.Find<DataGridView>("grdPartList").DisplayedRowCount(false));
                         screen.Click("PrintPreviewTool");
                         Assert.Contains("<ReportStyleNum>2</ReportStyleNum>", screen.Server.Data.Tables["AgentTask"].Rows[0]["Params"].ToString());
                         Assert.Empty(screen.Messages);
