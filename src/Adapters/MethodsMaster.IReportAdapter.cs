@@ -112,10 +112,9 @@ namespace Erp.Adapters
             try
             {
                 data = reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // The agent's parameters are merged only when the local set already holds
-                // parameter rows; with none, the fetched data is dropped and the method still
-                // returns true.
-                if (reportData.MethodsMasterParam.Count > 0)
+                // The agent's parameters replace the local ones when the agent returned parameter
+                // rows; with none, the local set is kept.
+                if (data.MethodsMasterParam.Count > 0)
                 {
                     this.reportData.Clear();
                     this.reportData.Merge(data, false, MissingSchemaAction.Ignore);

@@ -80,6 +80,10 @@ namespace MethodsMaster.Tests
                         screen.Click("PrintPreviewTool");
                         Assert.Contains("<ReportStyleNum>2</ReportStyleNum>", screen.Server.Data.Tables["AgentTask"].Rows[0]["Params"].ToString());
                         Assert.Empty(screen.Messages);
+                        Erp.Adapters.MethodsMasterAdapter fresh = new Erp.Adapters.MethodsMasterAdapter(screen.Trans);
+                        fresh.BOConnect();
+                        Assert.True(fresh.GetParamsFromAgent("SystemTaskAgent", 2, 1));
+                        Assert.Equal("bikes", fresh.ReportData.MethodsMasterParam.Rows[0]["TaskNote"]);
                     }
                     using (Screen screen = new Screen(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 2, agentTaskNum = 9 }, dataFile))
                     {

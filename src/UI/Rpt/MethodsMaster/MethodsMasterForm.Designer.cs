@@ -675,9 +675,9 @@ namespace Erp.UI.Rpt.MethodsMaster
 
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
-                
+                Ice.Lib.ExceptionBox.Show(ex);
             }
             
         }
@@ -776,8 +776,9 @@ namespace Erp.UI.Rpt.MethodsMaster
             {
                 trans.Delete();
             }
-            catch
+            catch (System.Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
         #endregion
@@ -816,8 +817,9 @@ namespace Erp.UI.Rpt.MethodsMaster
                     trans.loadParms();
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
         #endregion

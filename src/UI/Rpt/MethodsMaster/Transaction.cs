@@ -533,7 +533,7 @@ namespace Erp.UI.Rpt.MethodsMaster
                                     // The flag makes both column handlers return early, so writing
                                     // the chosen alternate method does not start another AltMethod
                                     // lookup.
-                                    TransChangeData = false;
+                                    TransChangeData = true;
                                     this.partListView.dataView[this.partListView.Row]["altMethod"] = strAltMet;
                                     TransChangeData = true;
                                 }
