@@ -105,13 +105,13 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Erp.Rpt.MethodsMasterDataSet data;
             bool result = true;
             try
             {
-                data = reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                data = reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // The agent's parameters replace the local ones when the agent returned parameter
                 // rows; with none, the local set is kept.
                 if (data.MethodsMasterParam.Count > 0)
@@ -161,14 +161,14 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
                 // This name identifies the report program to the agent; SaveProcessTask passes the
                 // same string, and both must stay in step.
-                reportBO.SubmitToAgent(this.reportData, agentID, angetSchedNum, agentTaskNum, "Erp.UIRpt.MethodsMaster");
+                reportBO.SubmitToAgent(this.reportData, agentID, agentSchedNum, agentTaskNum, "Erp.UIRpt.MethodsMaster");
             }
             catch
             {

@@ -444,8 +444,8 @@ namespace Ice.Lib.Framework
         protected abstract bool adapterGetNewParameters();
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract bool adapterRunDirect();
-        protected abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected abstract void adapterClearDataSets();
         protected abstract string adapterGetRptArchiveList();
         protected abstract bool adapterGetDefaults();

@@ -116,15 +116,15 @@ namespace Erp.UI.Rpt.MethodsMaster
             return adapter.RunDirect();
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             preSubmit();
-            adapter.SubmitToAgent(agentID,angetSchedNum,agentTaskNum);
+            adapter.SubmitToAgent(agentID,agentSchedNum,agentTaskNum);
         }
 
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID,angetSchedNum,agentTaskNum);
+            adapter.GetParamsFromAgent(agentID,agentSchedNum,agentTaskNum);
             if (this.ReportParmsView.dataView.Count > 0)
             {
                 this.loadParms();
