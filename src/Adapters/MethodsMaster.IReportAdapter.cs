@@ -61,7 +61,7 @@ namespace Erp.Adapters
                 // rather than a false result.
                 if (sender != null && sender.GetType().GetInterface("ILaunch") != null && ((ILaunch)sender).Session != null)
                 {
-                    Session session = (Session)((ILaunch)sender).Session;
+                    Session session = ((ILaunch)sender).Session;
                     reportBO = WCFServiceSupport.CreateImpl<MethodsMasterImpl>(session, ImplBase<Erp.Contracts.MethodsMasterSvcContract>.UriPath);
                 }
                 else
@@ -89,13 +89,11 @@ namespace Erp.Adapters
         /// </summary>
         public bool GetNewParameters()
         {
-            Erp.Rpt.MethodsMasterDataSet newRows;
             bool result = true;
             try
             {
                 this.reportData.Clear();
-                newRows = reportBO.GetNewParameters();
-                this.reportData.Merge(newRows, false, MissingSchemaAction.Ignore);
+                this.reportData.Merge(reportBO.GetNewParameters(), false, MissingSchemaAction.Ignore);
             }
             catch
             {

@@ -56,7 +56,7 @@ namespace Erp.UI.Rpt.MethodsMaster
             mainPanel1.filterPanel1.prodGroupPanel1.grdProdGroup.KeyDown += new System.Windows.Forms.KeyEventHandler(grid_KeyDown);
             mainPanel1.filterPanel1.prodGroupPanel1.grdProdGroup.AfterRowsDeleted += new System.EventHandler(grid_AfterRowsDeleted);
             mainPanel1.filterPanel1.prodGroupPanel1.grdProdGroup.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(grid_BeforeRowsDeleted);
-            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer((Ice.Lib.Framework.EpiTransaction)this.trans);
+            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer(this.trans);
             this.dtSortBy = new System.Data.DataTable();
             this.dtTokenDate = new System.Data.DataTable();
             this.dtArchiveList = new System.Data.DataTable();
@@ -708,7 +708,7 @@ namespace Erp.UI.Rpt.MethodsMaster
             e.Cancel = true;
             String binding = "";
 
-            ((Ice.Lib.Framework.EpiTransaction)this.trans).SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.GetNextGroup);
+            this.trans.SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.GetNextGroup);
             binding = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
 
             if (binding.Length > 0)
@@ -903,7 +903,7 @@ namespace Erp.UI.Rpt.MethodsMaster
         #region OnClosing
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            ((Ice.Lib.Framework.EpiTransaction)this.trans).SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.Closing);
+            this.trans.SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.Closing);
             base.OnClosing(e);
         }
         #endregion
