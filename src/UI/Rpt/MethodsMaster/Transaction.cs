@@ -454,7 +454,7 @@ namespace Erp.UI.Rpt.MethodsMaster
             string strRef = "";
             string strPart = "";
             string strAltMet = "";
-            string strMsg = "";
+            string strFilter = "";
 
             try
             {
@@ -490,15 +490,15 @@ namespace Erp.UI.Rpt.MethodsMaster
                         // from result index 1 that is not yet in the list.
                         if (lookupData.Tables[0].Rows.Count > 1)
                         {
-                            strMsg = "PartNum = '" + strPart.Replace("'", "''") + "' AND RevisionNum = '" + tableID.Replace("'", "''") + "' AND AltMethod = ''";
+                            strFilter = "PartNum = '" + strPart.Replace("'", "''") + "' AND RevisionNum = '" + tableID.Replace("'", "''") + "' AND AltMethod = ''";
 
-                            if (this.dsPartList.PartRevList.Select(strMsg).Length != 0)
+                            if (this.dsPartList.PartRevList.Select(strFilter).Length != 0)
                             {
                                 for (int i = 1; i < lookupData.Tables[0].Rows.Count; i++)
                                 {
-                                    strMsg = "PartNum = '" + strPart.Replace("'", "''") + "' AND RevisionNum = '" + tableID.Replace("'", "''") 
+                                    strFilter = "PartNum = '" + strPart.Replace("'", "''") + "' AND RevisionNum = '" + tableID.Replace("'", "''") 
                                         + "' AND AltMethod = '" + lookupData.Tables[0].Rows[i]["AltMethod"].ToString().Replace("'", "''") + "'";
-                                    if (this.dsPartList.PartRevList.Select(strMsg).Length == 0)
+                                    if (this.dsPartList.PartRevList.Select(strFilter).Length == 0)
                                     {
                                         strAltMet = lookupData.Tables[0].Rows[i]["AltMethod"].ToString();
                                         break;
